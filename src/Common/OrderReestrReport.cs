@@ -6,6 +6,7 @@ using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DRARARO_Utils;
+using Consts = DRARARO_Utils.Consts;
 
 namespace RenbeRa.Common
 {

@@ -1,0 +1,15 @@
+// A stand-in for DevExpress (Utils), written from this project's calls.
+namespace DevExpress.Utils
+{
+    public struct PointFloat
+    {
+        public PointFloat(float x, float y)
+        {
+            X = x;
+            Y = y;
+        }
+
+        public float X { get; set; }
+        public float Y { get; set; }
+    }
+}
