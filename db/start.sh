@@ -5,12 +5,13 @@
 #
 # Run as root (the server then runs as the OS user postgres) or as any other user but root.
 # Environment: PGDATA, the data directory (default /var/tmp/reports-pgdata);
-#              PGPORT, the port (default 5432, which the connection setting's default uses).
+#              PGPORT, the port (default 55432, which the connection setting's default uses;
+#              a port of its own, so that it meets no other server on the machine).
 set -euo pipefail
 
 schema="$(cd "$(dirname "$0")" && pwd)/schema.sql"
 export PGDATA="${PGDATA:-/var/tmp/reports-pgdata}"
-export PGPORT="${PGPORT:-5432}"
+export PGPORT="${PGPORT:-55432}"
 export PGCLIENTENCODING=UTF8
 export PGOPTIONS="-c client_min_messages=warning"
 database=reports
@@ -37,7 +38,8 @@ if [ ! -f "$PGDATA/PG_VERSION" ]; then
 fi
 
 if ! as_server "$pg_ctl" status -D "$PGDATA" >/dev/null; then
-    as_server "$pg_ctl" start -D "$PGDATA" -w -o "-p $PGPORT" -l "$PGDATA/server.log" >/dev/null
+    as_server "$pg_ctl" start -D "$PGDATA" -w -o "-p $PGPORT" -l "$PGDATA/server.log" >/dev/null \
+        || { cat "$PGDATA/server.log" >&2; exit 1; }
 fi
 
 psql=(psql -h 127.0.0.1 -U postgres -v ON_ERROR_STOP=1 -q)

@@ -17,7 +17,7 @@ namespace DRARARO_Utils.DBAccess
         /// <summary>
         /// The server that db/start.sh starts, used when the variable is not set.
         /// </summary>
-        private const string DefaultConnection = "Host=127.0.0.1;Port=5432;Username=postgres;Database=reports";
+        private const string DefaultConnection = "Host=127.0.0.1;Port=55432;Username=postgres;Database=reports";
 
         private static string ConnectionString
         {

@@ -171,7 +171,7 @@ namespace RenbeRa.Acts
 
             // The footer date is the day the data is bound, not the day the report is printed.
             dateInfo.Text = DateTime.Today.ToString("dd.MM.yyyy");
-            IAppContext context = AppContext.Current;
+            IAppContext context = DRARARO_Utils.CommonServices.AppContext.Current;
             // The performer line takes the short name of the user who is logged in when the data
             // is bound.
             drawerInfo.Text = context.CurrentUserShort;
@@ -340,7 +340,7 @@ namespace RenbeRa.Acts
             StampDetailReport.Visible = stampProbes.Rows.Count != 0;
             HydrogeoDetailReport.Visible = hydrogeoProbes.Rows.Count != 0;
             PressiometricDetailReport.Visible = pressiometricProbes.Rows.Count != 0;
-            IAppContext context = AppContext.Current;
+            IAppContext context = DRARARO_Utils.CommonServices.AppContext.Current;
             drawerInfo.Text = context.CurrentUserShort;
         }
 

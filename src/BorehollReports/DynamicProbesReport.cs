@@ -56,7 +56,7 @@ namespace RenbeRa.BorehollReports
             orderFieldNumberInfo.Text = GetSafeText(hole.OrderFieldNumber);
             holeName.Text = hole.Name ?? string.Empty;
             coordZInfo.Text = hole.CoordZ.ToString("f2");
-            var appContext = AppContext.Current;
+            var appContext = DRARARO_Utils.CommonServices.AppContext.Current;
             drawerInfo.Text = appContext.CurrentUserShort;
             executorInfo.Text = appContext.Organization;
             scaleInfo.Text = scale;

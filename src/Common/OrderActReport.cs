@@ -4,7 +4,7 @@ using System.Data;
 using System.Xml;
 using DRARARO_Utils.DBAccess;
 using DRARARO_Utils;
-using DRARARO_ClassifiersCore;
+using Consts = DRARARO_Utils.Consts;
 
 
 namespace RenbeRa.Common

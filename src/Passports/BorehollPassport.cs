@@ -10,8 +10,6 @@ using RenbeRa.Common;
 using DRARARO_Utils;
 using DRARARO_Utils.CommonServices;
 using DRARARO_Utils.Consts;
-using DRARARO_Utils.DocServices;
-using DRARARO_Utils.ReportService;
 using CommonUtils = DRARARO_Utils.CommonUtils;
 #endregion
 namespace RenbeRa.Passports {

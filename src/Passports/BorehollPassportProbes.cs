@@ -143,7 +143,7 @@ namespace RenbeRa.Passports {
 			numberBySourceLabel.Text = GetSafeText(boreholl.NumberBySource);
 			numberByPlanshetLabel.Text = GetSafeText(boreholl.NumberByPlanshet);
 			planshetNumberLabel.Text = GetSafeText(boreholl.PlanshetNumber);
-			var appCtx = AppContext.Current;
+			var appCtx = DRARARO_Utils.CommonServices.AppContext.Current;
 			passportCreatorValue.Text = appCtx.CurrentUserShort;
 		}
 

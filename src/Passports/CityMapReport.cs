@@ -114,7 +114,7 @@ namespace RenbeRa.Passports
 
             // A null request number prints as an empty field.
             this.reqNmbValue.Text = reqNumber ?? string.Empty;
-            var ctx = AppContext.Current;
+            var ctx = DRARARO_Utils.CommonServices.AppContext.Current;
             
             drawerInfo.Text = ctx.CurrentUserShort;
             executorInfo.Text = ctx.Organization;

@@ -278,6 +278,11 @@ namespace DevExpress.XtraReports.UI
             set { HeightF = value; }
         }
 
+        public int Right
+        {
+            get { return (int)(LeftF + WidthF); }
+        }
+
         /// <summary>The nearest report or detail report that holds this control.</summary>
         public XtraReportBase Report
         {

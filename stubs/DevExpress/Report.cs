@@ -225,6 +225,7 @@ namespace DevExpress.XtraReports.UI
         private readonly PrinterSettingsUsing defaultPrinterSettingsUsing = new PrinterSettingsUsing();
         private readonly XtraReportDesignerOptions designerOptions = new XtraReportDesignerOptions();
         private readonly ItemCollection<FormattingRule> formattingRuleSheet = new ItemCollection<FormattingRule>();
+        private readonly ItemCollection<XRControlStyle> styleSheet = new ItemCollection<XRControlStyle>();
 
         public XtraReport()
         {
@@ -263,6 +264,11 @@ namespace DevExpress.XtraReports.UI
         public ItemCollection<FormattingRule> FormattingRuleSheet
         {
             get { return formattingRuleSheet; }
+        }
+
+        public ItemCollection<XRControlStyle> StyleSheet
+        {
+            get { return styleSheet; }
         }
 
         /// <summary>The print tool made for this report, or null before one is.</summary>
