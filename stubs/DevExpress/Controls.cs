@@ -566,9 +566,17 @@ namespace DevExpress.XtraReports.UI
     }
 
     /// <summary>Rich text: it keeps the RTF that the designer loads and prints its Text.</summary>
-    public class XRRichText : XRLabel
+    public class XRRichText : XRLabel, ISupportInitialize
     {
         public string Rtf { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
 
         public string SerializableRtfString
         {
