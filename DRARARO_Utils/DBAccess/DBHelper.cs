@@ -19,7 +19,10 @@ namespace DRARARO_Utils.DBAccess
         /// </summary>
         private const string DefaultConnection = "Host=127.0.0.1;Port=55432;Username=postgres;Database=reports";
 
-        private static string ConnectionString
+        /// <summary>
+        /// The connection string: REPORTS_DB, or the loopback server when it is not set.
+        /// </summary>
+        public static string ConnectionString
         {
             get
             {

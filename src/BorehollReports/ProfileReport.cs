@@ -95,9 +95,9 @@ namespace RenbeRa.BorehollReports
 
 			try
 			{
-				// A missing or empty setting leaves the verifier label blank; any exception here
-				// is only logged, and then the order code is not set either.
-				string verifier = CommonUtils.GetSystemSettingRow("ProfileVerifier")["val_str"] as string;
+				// A missing or empty setting leaves the verifier label blank; any other exception
+				// here is only logged, and then the order code is not set either.
+				string verifier = CommonUtils.GetSystemSettingRow("ProfileVerifier")?["val_str"] as string;
 				if (!string.IsNullOrEmpty(verifier))
 				{
 					verifyLabel.Text = verifier;
