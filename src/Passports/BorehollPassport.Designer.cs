@@ -40,7 +40,8 @@ namespace RenbeRa.Passports {
 
 			// Water: the header xrTable2 and, under it, xrTable1 with five observation blocks of
 			// four columns (block number, quantity, appearance, fixing). Blocks 2 to 5 start with a
-			// blank separator row (xrTableRow5, 22, 26, 30); BindData hides the rows of an empty block.
+			// blank separator row (xrTableRow5, 22, 26, 30); BindData hides the rows of an empty block,
+			// and xrTableRow5, between blocks 1 and 2, when either of them is empty.
 			xrTableCell50 = new XRTableCell { Name = "xrTableCell50", Text = "Горизонт №" };
 			xrTableCell21 = new XRTableCell { Name = "xrTableCell21", Text = "Показатель" };
 			xrTableCell22 = new XRTableCell { Name = "xrTableCell22", Text = "Появление" };
