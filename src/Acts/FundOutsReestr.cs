@@ -164,10 +164,12 @@ namespace RenbeRa.Acts
 
             // Each DetailReportBand runs through its own table. Its Level (0 to 5 in the designer)
             // sets the order in which the sections print. In the designer these three bands have
-            // PrintOnEmptyDataSource off, so an empty table leaves its section out.
+            // PrintOnEmptyDataSource off, so an empty table leaves its section out. The plate load,
+            // hydrogeological and pressuremeter sections get no table here, so they are left out.
             HolesDetailReport.DataSource = holes;
             StaticDetailReport.DataSource = staticProbes;
             DynamicDetailReport.DataSource = dynamicProbes;
+            StampDetailReport.Visible = HydrogeoDetailReport.Visible = PressiometricDetailReport.Visible = false;
 
             // The footer date is the day the data is bound, not the day the report is printed.
             dateInfo.Text = DateTime.Today.ToString("dd.MM.yyyy");
