@@ -943,8 +943,8 @@ namespace RenbeRa.DataReviewReports
                         DevExpress.XtraCharts.Series s = new DevExpress.XtraCharts.Series(pTable.Columns[k].Caption, DevExpress.XtraCharts.ViewType.Bar);
                         s.DataSource = pTable;
 
-                        s.ArgumentDataMember = pTable.Columns[0].Caption; 
-                        s.ValueDataMembers[0] = pTable.Columns[k].Caption;
+                        s.ArgumentDataMember = pTable.Columns[0].ColumnName;
+                        s.ValueDataMembers[0] = pTable.Columns[k].ColumnName;
                         chrtThickness.Series.Add(s);
                         s.ChangeView(DevExpress.XtraCharts.ViewType.Bar);
                         if (k == 2) {
