@@ -15,9 +15,9 @@ namespace DevExpress.XtraReports.UI
 {
     public enum VerticalAnchorStyles { None, Top, Bottom, Both }
 
-    public enum SummaryFunc { Sum, RecordNumber, Custom, Count, Avg, Min, Max }
+    public enum SummaryFunc { Sum, RecordNumber, Custom }
 
-    public enum SummaryRunning { None, Group, Page, Report }
+    public enum SummaryRunning { None, Group, Page }
 
     public class StylePriority
     {
@@ -135,8 +135,6 @@ namespace DevExpress.XtraReports.UI
 
         public SummaryFunc Func { get; set; }
         public SummaryRunning Running { get; set; }
-        public string FormatString { get; set; }
-        public bool IgnoreNullValues { get; set; }
 
         internal readonly List<object> Values = new List<object>();
     }
@@ -152,12 +150,7 @@ namespace DevExpress.XtraReports.UI
     public class XRControlStyle : Component
     {
         public string Name { get; set; }
-        public Font Font { get; set; }
-        public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
-        public BorderSide Borders { get; set; }
         public PaddingInfo Padding { get; set; }
-        public TextAlignment TextAlignment { get; set; }
     }
 
     public class Formatting
@@ -194,7 +187,6 @@ namespace DevExpress.XtraReports.UI
         public string Name { get; set; }
         public virtual string Text { get; set; }
         public bool Visible { get; set; }
-        public object Tag { get; set; }
         public XRControl Parent { get; internal set; }
         public XRControlCollection Controls { get { return controls; } }
         public XRBindingCollection DataBindings { get { return dataBindings; } }
@@ -212,7 +204,6 @@ namespace DevExpress.XtraReports.UI
         public bool Multiline { get; set; }
         public bool WordWrap { get; set; }
         public bool CanGrow { get; set; }
-        public bool CanShrink { get; set; }
         public bool AutoWidth { get; set; }
         public bool KeepTogether { get; set; }
         public float Dpi { get; set; }
@@ -326,23 +317,6 @@ namespace DevExpress.XtraReports.UI
         {
             get { return controls; }
         }
-
-        public XRControl FindControl(string name, bool ignoreCase)
-        {
-            foreach (var child in PrintedChildren)
-            {
-                if (string.Equals(child.Name, name, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal))
-                {
-                    return child;
-                }
-                var found = child.FindControl(name, ignoreCase);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
-        }
     }
 
     public class XRLabel : XRControl
@@ -385,7 +359,7 @@ namespace DevExpress.XtraReports.UI
         internal string GetSummaryText(XRBinding binding)
         {
             object result;
-            var values = summary.Values.Where(v => v != null && v != DBNull.Value).ToList();
+            var values = summary.Values.Where(v => v != null && v != DBNull.Value);
             switch (summary.Func)
             {
                 case SummaryFunc.Custom:
@@ -397,24 +371,13 @@ namespace DevExpress.XtraReports.UI
                     result = e.Handled ? e.Result : null;
                     break;
                 case SummaryFunc.RecordNumber:
-                case SummaryFunc.Count:
-                    result = summary.Func == SummaryFunc.Count ? values.Count : summary.Values.Count;
-                    break;
-                case SummaryFunc.Sum:
-                    result = values.Sum(v => Convert.ToDecimal(v, CultureInfo.CurrentCulture));
-                    break;
-                case SummaryFunc.Avg:
-                    result = values.Count == 0 ? (object)null : values.Average(v => Convert.ToDecimal(v, CultureInfo.CurrentCulture));
-                    break;
-                case SummaryFunc.Min:
-                    result = values.Count == 0 ? null : values.Min();
+                    result = summary.Values.Count;
                     break;
                 default:
-                    result = values.Count == 0 ? null : values.Max();
+                    result = values.Sum(v => Convert.ToDecimal(v, CultureInfo.CurrentCulture));
                     break;
             }
-            var format = summary.FormatString ?? (binding != null ? binding.FormatString : null);
-            return new XRBinding("Text", null, null, format).Format(result);
+            return new XRBinding("Text", null, null, binding != null ? binding.FormatString : null).Format(result);
         }
     }
 
@@ -560,8 +523,7 @@ namespace DevExpress.XtraReports.UI
 
         internal override Brick CreateBrick(ReportPrinter printer)
         {
-            object value = PageInfo == PageInfo.DateTime ? (object)DateTime.Now : printer.PageNumber;
-            return new Brick { Control = this, Text = string.Format(CultureInfo.CurrentCulture, Format ?? "{0}", value) };
+            return new Brick { Control = this, Text = string.Format(CultureInfo.CurrentCulture, Format ?? "{0}", printer.PageNumber) };
         }
     }
 

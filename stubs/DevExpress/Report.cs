@@ -12,13 +12,11 @@ using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {
-    public enum PageBreak { None, BeforeBand, AfterBand }
+    public enum PageBreak { None, BeforeBand }
 
     public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter }
 
     public enum GroupUnion { None, WholePage, WithFirstDetail }
-
-    public enum XRColumnSortOrder { None, Ascending, Descending }
 
     public class BandCollection : XRCollection<Band>
     {
@@ -71,18 +69,12 @@ namespace DevExpress.XtraReports.UI
 
     public class GroupField
     {
-        public GroupField()
-        {
-            SortOrder = XRColumnSortOrder.Ascending;
-        }
-
-        public GroupField(string fieldName) : this()
+        public GroupField(string fieldName)
         {
             FieldName = fieldName;
         }
 
-        public string FieldName { get; set; }
-        public XRColumnSortOrder SortOrder { get; set; }
+        public string FieldName { get; private set; }
     }
 
     public class GroupFieldCollection : ItemCollection<GroupField>
@@ -92,7 +84,6 @@ namespace DevExpress.XtraReports.UI
     public class XRGroupSortingSummary
     {
         public string FieldName { get; set; }
-        public bool Enabled { get; set; }
     }
 
     /// <summary>Level 0 is the group nearest to the detail rows.</summary>
@@ -167,11 +158,6 @@ namespace DevExpress.XtraReports.UI
             return CurrentRow == null ? null : ReportPrinter.GetValue(CurrentRow, columnName);
         }
 
-        public object GetCurrentRow()
-        {
-            return CurrentRow;
-        }
-
         public void BeginInit()
         {
         }
@@ -207,8 +193,6 @@ namespace DevExpress.XtraReports.UI
     public class PrinterSettingsUsing
     {
         public bool UseLandscape { get; set; }
-        public bool UseMargins { get; set; }
-        public bool UsePaperKind { get; set; }
     }
 
     public class XtraReportDesignerOptions

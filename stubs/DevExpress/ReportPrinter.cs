@@ -17,7 +17,6 @@ namespace DevExpress.XtraReports.UI
         private readonly XtraReport report;
         private Page page;
         private float y;
-        private bool breakPending;
 
         public ReportPrinter(XtraReport report)
         {
@@ -210,10 +209,10 @@ namespace DevExpress.XtraReports.UI
             return string.Join("\u0001", header.GroupFields.Select(f => Convert.ToString(GetValue(row, f.FieldName))));
         }
 
-        /// <summary>Rows come in the order of their group fields, outer groups first.</summary>
+        /// <summary>Rows come in the ascending order of their group fields, outer groups first.</summary>
         private static IList<object> Sort(IList<object> rows, List<GroupHeaderBand> headers)
         {
-            var fields = headers.Where(h => h != null).SelectMany(h => h.GroupFields).Where(f => f.SortOrder != XRColumnSortOrder.None).ToList();
+            var fields = headers.Where(h => h != null).SelectMany(h => h.GroupFields).ToList();
             if (fields.Count == 0 || rows[0] == null)
             {
                 return rows;
@@ -225,7 +224,7 @@ namespace DevExpress.XtraReports.UI
                     var order = CompareValues(GetValue(a, field.FieldName), GetValue(b, field.FieldName));
                     if (order != 0)
                     {
-                        return field.SortOrder == XRColumnSortOrder.Descending ? -order : order;
+                        return order;
                     }
                 }
                 return 0;
@@ -287,9 +286,8 @@ namespace DevExpress.XtraReports.UI
             {
                 return;
             }
-            if (breakPending || (band.PageBreak == PageBreak.BeforeBand && y > 0))
+            if (band.PageBreak == PageBreak.BeforeBand && y > 0)
             {
-                breakPending = false;
                 NewPage();
             }
             var printed = Prepare(band).ToList();
@@ -307,7 +305,6 @@ namespace DevExpress.XtraReports.UI
                 }
             }
             y += height;
-            breakPending = band.PageBreak == PageBreak.AfterBand;
         }
 
         /// <summary>Prints a page band's or margin's controls without taking page height.</summary>

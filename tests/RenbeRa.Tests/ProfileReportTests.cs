@@ -10,6 +10,7 @@ using Xunit;
 
 namespace RenbeRa.Tests
 {
+    [Collection("AppContext")]
     public class ProfileReportTests
     {
         private static List<Brick> Print(params Image[] images)
