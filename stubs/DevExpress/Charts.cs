@@ -217,7 +217,7 @@ namespace DevExpress.XtraCharts
         {
             get
             {
-                var rows = new XtraReports.UI.XtraReportBase { DataSource = DataSource }.GetRows() ?? new object[0];
+                var rows = XtraReports.UI.ReportPrinter.GetRows(DataSource, null) ?? new object[0];
                 return rows.Where(Passes).Select(row => new SeriesPoint(
                     Text(XtraReports.UI.ReportPrinter.GetValue(row, ArgumentDataMember)),
                     new[] { Number(XtraReports.UI.ReportPrinter.GetValue(row, valueDataMembers[0])) })).ToList();

@@ -1,13 +1,8 @@
 // A stand-in for DevExpress (XtraReports bands and reports), written from this project's calls.
 // CreateDocument walks the bands in the order a report engine prints them; see ReportPrinter.
-using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing.Printing;
-using System.Linq;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
@@ -169,19 +164,7 @@ namespace DevExpress.XtraReports.UI
         /// <summary>The rows of the data source, or null when there is none.</summary>
         internal IList<object> GetRows()
         {
-            var source = DataSource;
-            var set = source as DataSet;
-            if (set != null)
-            {
-                source = string.IsNullOrEmpty(DataMember) ? set.Tables[0] : set.Tables[DataMember];
-            }
-            var table = source as DataTable;
-            if (table != null)
-            {
-                return table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Cast<object>().ToList();
-            }
-            var items = source as IEnumerable;
-            return items == null ? null : items.Cast<object>().ToList();
+            return ReportPrinter.GetRows(DataSource, DataMember);
         }
     }
 

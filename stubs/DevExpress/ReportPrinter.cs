@@ -4,6 +4,7 @@
 // group footers, report footer, page footer. For each printed band and control it raises
 // BeforePrint and records the control's text or image on the current page.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -42,6 +43,24 @@ namespace DevExpress.XtraReports.UI
             StartPage(false);
             PrintReport(report);
             EndPage();
+        }
+
+        /// <summary>The rows of a data source (a DataTable, a DataSet's table named by dataMember or
+        /// its first, or a list of objects), or null when there is none.</summary>
+        internal static IList<object> GetRows(object source, string dataMember)
+        {
+            var set = source as DataSet;
+            if (set != null)
+            {
+                source = string.IsNullOrEmpty(dataMember) ? set.Tables[0] : set.Tables[dataMember];
+            }
+            var table = source as DataTable;
+            if (table != null)
+            {
+                return table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Cast<object>().ToList();
+            }
+            var items = source as IEnumerable;
+            return items == null ? null : items.Cast<object>().ToList();
         }
 
         /// <summary>The value of a column of a row: a data row's column or an object's property.</summary>
@@ -296,14 +315,7 @@ namespace DevExpress.XtraReports.UI
             {
                 NewPage();
             }
-            foreach (var control in printed)
-            {
-                var brick = control.CreateBrick(this);
-                if (brick != null)
-                {
-                    page.Bricks.Add(brick);
-                }
-            }
+            AddBricks(printed);
             y += height;
         }
 
@@ -314,7 +326,13 @@ namespace DevExpress.XtraReports.UI
             {
                 return;
             }
-            foreach (var control in Prepare(band).ToList())
+            AddBricks(Prepare(band).ToList());
+        }
+
+        /// <summary>Records the printed form of each control on the current page.</summary>
+        private void AddBricks(IEnumerable<XRControl> controls)
+        {
+            foreach (var control in controls)
             {
                 var brick = control.CreateBrick(this);
                 if (brick != null)
@@ -377,7 +395,7 @@ namespace DevExpress.XtraReports.UI
                     return owner.CurrentRow;
                 }
             }
-            var source = new XtraReportBase { DataSource = binding.DataSource }.GetRows();
+            var source = GetRows(binding.DataSource, null);
             return source == null ? null : source.FirstOrDefault();
         }
     }
