@@ -17,7 +17,8 @@ namespace RenbeRa.Acts
     public class ORRetirementReport : XtraReport
     {
         /// <summary>
-        /// Running row counter shared by the detail numbering and the summary total.
+        /// Running row counter shared by the detail numbering and the summary total. SummaryReset
+        /// sets it back to zero, so each document that is built numbers its rows from one.
         /// </summary>
         private int num = 0;
 
@@ -168,8 +169,8 @@ namespace RenbeRa.Acts
         /// <summary>
         /// Builds the group footer text from the running row count and the distinct years collected
         /// in lstYears. Example: num = 5, years 2001 and 2003 give "Итого 5 ед. хр. за 2001, 2003
-        /// годы". The count is num, the same counter that numbers the detail rows, and nothing in
-        /// these handlers resets it, so each group footer shows the total printed so far.
+        /// годы". The count is num, the same counter that numbers the detail rows; SummaryReset
+        /// clears it at the group start, so the footer shows the rows of its group.
         /// </summary>
         private void lblSummary_SummaryGetResult(object sender, SummaryGetResultEventArgs e)
         {
@@ -212,16 +213,17 @@ namespace RenbeRa.Acts
 
         /// <summary>
         /// Runs at each group start because Running is set to Group. This keeps one group's years
-        /// out of the next footer.
+        /// out of the next footer, and a document built again from the same instance starts its
+        /// row numbers at one.
         /// </summary>
         private void lblSummary_SummaryReset(object sender, EventArgs e)
         {
             lstYears.Clear();
+            num = 0;
         }
 
         /// <summary>
-        /// Numbers the rows in print order. num is an instance field that only ever goes up, so
-        /// printing the same report instance a second time continues from the last number.
+        /// Numbers the rows in print order, from one after each SummaryReset.
         /// </summary>
         private void Detail_BeforePrint(object sender, PrintEventArgs e)
         {

@@ -279,11 +279,9 @@ namespace RenbeRa.BorehollReports
                     Width = 50,
                     Weight = 1
                 };
-                // Header text is built with the configured decimal separator and parsed with the
-                // current culture. If the two separators differ, the parse can throw or give a
-                // different number. With matching separators the result is reformatted to three
-                // decimals, e.g. 0.25 prints as "0.250".
-                var formatText = Double.Parse(xrNewCellH.Text);
+                // Header text is built and parsed with the configured decimal separator, then
+                // reformatted to three decimals in the current culture, e.g. 0.25 prints as "0.250".
+                var formatText = Double.Parse(xrNewCellH.Text, nmb);
                 xrNewCellH.Text = formatText.ToString("f3");
                 xrRowHeader.Cells.Add(xrNewCellH);
                 XRTableCell xrNewCell = new XRTableCell

@@ -65,7 +65,10 @@ namespace RenbeRa.BorehollReports
 
         public void ShowPreview()
         {
-            new ReportPrintTool(this).ShowPreviewDialog();
+            using (var tool = new ReportPrintTool(this))
+            {
+                tool.ShowPreviewDialog();
+            }
         }
 
         private void PrepeareImage(Image tableImage)

@@ -93,18 +93,18 @@ namespace RenbeRa.BorehollReports
 			executorInfo.Text = context.Organization;
 			makerLabel.Text = context.CurrentUserShort;
 
+			// scales holds horizontal scale, vertical scale, order code, profile name at indexes 0
+			// to 3; fewer than four entries throws here or below.
+			orderFieldNumberInfo.Text = scales[2];
 			try
 			{
 				// A missing or empty setting leaves the verifier label blank; any other exception
-				// here is only logged, and then the order code is not set either.
+				// here is only logged.
 				string verifier = CommonUtils.GetSystemSettingRow("ProfileVerifier")?["val_str"] as string;
 				if (!string.IsNullOrEmpty(verifier))
 				{
 					verifyLabel.Text = verifier;
 				}
-				// scales holds horizontal scale, vertical scale, order code, profile name at
-				// indexes 0 to 3; fewer than four entries throws at 101 to 103, outside the try.
-				orderFieldNumberInfo.Text = scales[2];
 			}
 			catch (Exception e)
 			{

@@ -158,7 +158,8 @@ namespace RenbeRa.Common
 			}
             
 			xrActBody.Text = DbQueries.GetOrderActControlText(new string[] { zakl1_5, controlDate, zakl2_5, zakl3_5, zaklMemo130, zaklMemo150 });
-			xrActBase.Text = xrActBase.Text.Replace("ведущий специалист", "главный специалист-геолог");
+			// The topography signer fills in the name, so the title names no geologist.
+			xrActBase.Text = xrActBase.Text.Replace("ведущий специалист", "главный специалист");
 		}
 
 		private void ActPrCntrIsp(DataRow OrderActRow)
@@ -242,8 +243,8 @@ namespace RenbeRa.Common
 				}
 			}
 			xrActBody.Text = DbQueries.GetOrderActAcceptText(new object[] { oaId, prichina, dataAkta, memo100, memo110, memo120, memo130, memo140, memo150 });
-			// Only this geology acceptance act changes the title to "главный специалист". Topo,
-			// staking and control-survey acceptance keep the template title.
+			// Of the acceptance acts only this geology one changes the title to "главный
+			// специалист". Topo, staking and control-survey acceptance keep the template title.
 			xrActBase.Text = xrActBase.Text.Replace("ведущий специалист", "главный специалист");
 		}
 

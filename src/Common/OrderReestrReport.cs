@@ -156,10 +156,10 @@ namespace RenbeRa.Common
             }
 
             labelHeader.Text = ReportTypeHeader;
-            // OrdersCount is summed over the page, giving the permit total in the footer. In the
+            // OrdersCount is summed over the report, giving the permit total in the footer. In the
             // per-permit layout, each row is expected to carry its own count.
             xrOrdersCount.DataBindings.Add("Text", dtSource, "OrdersCount");
-            xrOrdersCount.Summary = new XRSummary(SummaryRunning.Page) { Func = SummaryFunc.Sum };
+            xrOrdersCount.Summary = new XRSummary(SummaryRunning.Report) { Func = SummaryFunc.Sum };
             // The data source is set last, after all cells and summaries have their bindings.
             xrTable1.Report.DataSource = pDataSource;
         }
@@ -335,12 +335,12 @@ namespace RenbeRa.Common
             xrSumOI_GEOL_BH_LEN.SizeF = rowDetail.Cells[i].SizeF;
             xrSumOI_GEOL_BH_LEN.LeftF = rowDetail.Cells[i].LeftF;
             xrSumOI_GEOL_BH_LEN.DataBindings.Add("Text", dtSource, "OI_GEOL_BH_LEN");
-            xrSumOI_GEOL_BH_LEN.Summary = new XRSummary(SummaryRunning.Page) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
+            xrSumOI_GEOL_BH_LEN.Summary = new XRSummary(SummaryRunning.Report) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
             xrSumOI_GEOL_BH_LEN.Visible = true;
             xrSumOI_GEOD_AREA.SizeF = rowDetail.Cells[i + 1].SizeF;
             xrSumOI_GEOD_AREA.LeftF = rowDetail.Cells[i + 1].LeftF;
             xrSumOI_GEOD_AREA.DataBindings.Add("Text", dtSource, "OI_GEOD_AREA");
-            xrSumOI_GEOD_AREA.Summary = new XRSummary(SummaryRunning.Page) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
+            xrSumOI_GEOD_AREA.Summary = new XRSummary(SummaryRunning.Report) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
             xrSumOI_GEOD_AREA.Visible = true;
         }
 
@@ -434,12 +434,12 @@ namespace RenbeRa.Common
             xrSumOI_GEOL_BH_LEN.SizeF = rowDetail.Cells[i].SizeF;
             xrSumOI_GEOL_BH_LEN.LeftF = rowDetail.Cells[i].LeftF;
             xrSumOI_GEOL_BH_LEN.DataBindings.Add("Text", dtSource, "OI_GEOL_BH_LEN");
-            xrSumOI_GEOL_BH_LEN.Summary = new XRSummary(SummaryRunning.Page) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
+            xrSumOI_GEOL_BH_LEN.Summary = new XRSummary(SummaryRunning.Report) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
             xrSumOI_GEOL_BH_LEN.Visible = true;
             xrSumOI_GEOD_AREA.SizeF = rowDetail.Cells[i + 1].SizeF;
             xrSumOI_GEOD_AREA.LeftF = rowDetail.Cells[i + 1].LeftF;
             xrSumOI_GEOD_AREA.DataBindings.Add("Text", dtSource, "OI_GEOD_AREA");
-            xrSumOI_GEOD_AREA.Summary = new XRSummary(SummaryRunning.Page) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
+            xrSumOI_GEOD_AREA.Summary = new XRSummary(SummaryRunning.Report) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
             xrSumOI_GEOD_AREA.Visible = true;
         }
 
@@ -520,22 +520,22 @@ namespace RenbeRa.Common
             xrSumOI_GEOL_BH_LEN.SizeF = rowDetail.Cells[i].SizeF;
             xrSumOI_GEOL_BH_LEN.LeftF = rowDetail.Cells[i].LeftF;
             xrSumOI_GEOL_BH_LEN.DataBindings.Add("Text", dtSource, "OI_GEOL_BH_LEN");
-            xrSumOI_GEOL_BH_LEN.Summary = new XRSummary(SummaryRunning.Page) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
+            xrSumOI_GEOL_BH_LEN.Summary = new XRSummary(SummaryRunning.Report) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
             xrSumOI_GEOL_BH_LEN.Visible = true;
             xrSumOI_GEOL_ZOND_LEN.SizeF = rowDetail.Cells[i + 1].SizeF;
             xrSumOI_GEOL_ZOND_LEN.LeftF = rowDetail.Cells[i + 1].LeftF;
             xrSumOI_GEOL_ZOND_LEN.DataBindings.Add("Text", dtSource, "OI_GEOL_ZOND_LEN");
-            xrSumOI_GEOL_ZOND_LEN.Summary = new XRSummary(SummaryRunning.Page) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
+            xrSumOI_GEOL_ZOND_LEN.Summary = new XRSummary(SummaryRunning.Report) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
             xrSumOI_GEOL_ZOND_LEN.Visible = true;
             xrSumOI_GEOD_AREA.SizeF = rowDetail.Cells[i + 2].SizeF;
             xrSumOI_GEOD_AREA.LeftF = rowDetail.Cells[i + 2].LeftF;
             xrSumOI_GEOD_AREA.DataBindings.Add("Text", dtSource, "OI_GEOD_AREA");
-            xrSumOI_GEOD_AREA.Summary = new XRSummary(SummaryRunning.Page) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
+            xrSumOI_GEOD_AREA.Summary = new XRSummary(SummaryRunning.Report) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
             xrSumOI_GEOD_AREA.Visible = true;
             xrSumOI_GEOD_LEN.SizeF = rowDetail.Cells[i + 3].SizeF;
             xrSumOI_GEOD_LEN.LeftF = rowDetail.Cells[i + 3].LeftF;
             xrSumOI_GEOD_LEN.DataBindings.Add("Text", dtSource, "OI_GEOD_LEN");
-            xrSumOI_GEOD_LEN.Summary = new XRSummary(SummaryRunning.Page) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
+            xrSumOI_GEOD_LEN.Summary = new XRSummary(SummaryRunning.Report) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
             xrSumOI_GEOD_LEN.Visible = true;
         }
 
@@ -605,17 +605,17 @@ namespace RenbeRa.Common
             xrSumOpenedCount.SizeF = rowDetail.Cells[i].SizeF;
             xrSumOpenedCount.LeftF = rowDetail.Cells[i].LeftF;
             xrSumOpenedCount.DataBindings.Add("Text", dtSource, "OpenedCount");
-            xrSumOpenedCount.Summary = new XRSummary(SummaryRunning.Page) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
+            xrSumOpenedCount.Summary = new XRSummary(SummaryRunning.Report) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
             xrSumOpenedCount.Visible = true;
             xrSumClosedCount.SizeF = rowDetail.Cells[i + 1].SizeF;
             xrSumClosedCount.LeftF = rowDetail.Cells[i + 1].LeftF;
             xrSumClosedCount.DataBindings.Add("Text", dtSource, "ClosedCount");
-            xrSumClosedCount.Summary = new XRSummary(SummaryRunning.Page) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
+            xrSumClosedCount.Summary = new XRSummary(SummaryRunning.Report) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
             xrSumClosedCount.Visible = true;
             xrSumCanceledCount.SizeF = rowDetail.Cells[i + 2].SizeF;
             xrSumCanceledCount.LeftF = rowDetail.Cells[i + 2].LeftF;
             xrSumCanceledCount.DataBindings.Add("Text", dtSource, "CanceledCount");
-            xrSumCanceledCount.Summary = new XRSummary(SummaryRunning.Page) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
+            xrSumCanceledCount.Summary = new XRSummary(SummaryRunning.Report) { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum };
             xrSumCanceledCount.Visible = true;
         }
 

@@ -62,6 +62,9 @@ namespace RenbeRa.Passports
             }
             foreach (var kv in detailReports)
             {
+                // A lab type missing from labTables leaves its section unbound, as its row above.
+                if (!labTables.ContainsKey(kv.Key))
+                    continue;
                 if(kv.Key == CommonUtils.LabTypes.Soil)
                 {
                     var table = labTables[CommonUtils.LabTypes.Soil];

@@ -183,9 +183,9 @@ namespace RenbeRa.Passports {
 	                    Weight = 1,
 	                };
 	                var cell = th;
-	                // Re-parsed and shown with three decimals, e.g. "0,025" becomes "0,025" and
-	                // "1" becomes "1,000" when the separator is a comma.
-	                cell.Text = double.Parse(cell.Text).ToString("f3");
+	                // Re-parsed with the configured separator and shown with three decimals, e.g.
+	                // "0,025" becomes "0,025" and "1" becomes "1,000" in a comma culture.
+	                cell.Text = double.Parse(cell.Text, numberFormat).ToString("f3");
 	                xrTableRow1.Cells.Add(cell);
 	                th = new XRTableCell {
 	                    Text = pressure == LabTypePressureVals.p1 ? pressure.ToString().Replace("p", "") : "0" + numberFormat.NumberDecimalSeparator + pressure.ToString().Replace("p", "").Replace("0_", ""),
@@ -194,7 +194,7 @@ namespace RenbeRa.Passports {
 	                    Weight = 1,
 	                };
 	                cell = th;
-	                cell.Text = double.Parse(cell.Text).ToString("f3");
+	                cell.Text = double.Parse(cell.Text, numberFormat).ToString("f3");
 	                xrTableRow7.Cells.Add(cell);
 
 	                // A data cell is named prefix + enum name, e.g. "compressive_p0_025".
@@ -238,6 +238,8 @@ namespace RenbeRa.Passports {
 	            }
 	        }
 	        foreach (var kvpair in detailReports) {
+	            if (!labTables.ContainsKey(kvpair.Key))
+	                continue;
 	            kvpair.Value.DataSource = labTables[kvpair.Key];
 	            // With rows present, the detail band prints them. With an empty table,
 	            // DetailCountOnEmptyDataSource = 0 prints no rows, so a "no data" label is put in

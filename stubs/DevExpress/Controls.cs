@@ -17,7 +17,7 @@ namespace DevExpress.XtraReports.UI
 
     public enum SummaryFunc { Sum, RecordNumber, Custom }
 
-    public enum SummaryRunning { None, Group, Page }
+    public enum SummaryRunning { None, Group, Page, Report }
 
     public class StylePriority
     {

@@ -38,7 +38,7 @@ namespace DevExpress.XtraPrinting
         }
     }
 
-    public class PrintTool
+    public class PrintTool : System.IDisposable
     {
         private PrintPreviewFormEx previewForm;
 
@@ -68,6 +68,14 @@ namespace DevExpress.XtraPrinting
 
         protected virtual void CreateDocument()
         {
+        }
+
+        public void Dispose()
+        {
+            if (previewForm != null)
+            {
+                previewForm.Dispose();
+            }
         }
 
         /// <summary>One panel a page, with its texts and pictures in order.</summary>

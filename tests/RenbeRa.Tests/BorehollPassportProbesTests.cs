@@ -69,5 +69,19 @@ namespace RenbeRa.Tests
             var notices = report.Pages.SelectMany(p => p.Bricks).Where(b => b.Text == "Данные отсутствуют");
             Assert.Equal(new[] { "GroupHeader2" }, notices.Select(b => b.Control.Parent.Name));
         }
+
+        [Fact]
+        public void AMissingLabTypeLeavesItsSectionEmptyAndStepsReadTheConfiguredSeparator()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+            var report = new BorehollPassportProbes();
+            report.BindData(BorehollPassportTests.Hole(), new Dictionary<Lab, DataTable> { { Lab.CompressiveTests, Steps(new object[] { 2.5f, 0.012f, 0.5f }) } });
+            report.CreateDocument();
+
+            Assert.Equal(new[] { "0.012" }, Texts(report, "compressive_p0_025"));
+            Assert.True(Texts(report, "shearing_p0_025").All(string.IsNullOrEmpty));
+            var steps = report.Pages.SelectMany(p => p.Bricks).Where(b => b.Control.Parent.Name == "xrTableRow7").Select(b => b.Text);
+            Assert.Equal(new[] { "0.025", "0.050" }, steps.Take(2));
+        }
     }
 }

@@ -112,6 +112,13 @@ namespace RenbeRa.Tests
             Assert.Equal(new[] { "1,500", "0,250" }, Texts(report, "col22"));
             // The porosity ratio (col28) keeps its printed zeros.
             Assert.Equal(new[] { "0,00", "0,70" }, Texts(report, "col28"));
+
+            // Without a grain-size table that section stays unbound.
+            report = new BorehollPassport();
+            report.BindData(Hole(0, 0, 0, 0, 0), new Dictionary<Lab, DataTable> { { Lab.Physical, physical } });
+            report.CreateDocument();
+            Assert.Equal(new[] { "1", "3" }, Texts(report, "layerNmbPhys"));
+            Assert.True(Texts(report, "col1").All(string.IsNullOrEmpty));
         }
     }
 }

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using DRARARO_Utils.DBAccess;
 using Npgsql;
 using RenbeRa.BorehollReports;
@@ -89,6 +91,17 @@ namespace RenbeRa.Tests
                 + "2 => 3 (Line): 0,05=0,7; 0,1=0,69; 0,2=0,68; 0,3=0,67; 0,4=0,66", Texts(report, "xrChart1").Single());
             var chartPage = report.Pages.Single(p => p.Bricks.Any(b => b.Control.Name == "xrChart1"));
             Assert.DoesNotContain(chartPage.Bricks, b => b.Control.Name == "SS_DEEP");
+        }
+
+        [Fact]
+        public void LoadStepHeadersReadTheConfiguredSeparatorInAPointCulture()
+        {
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            var report = new CompressiveTestReport();
+            report.BindData(9500, Graph(Curve(9502, 3, 0.7m)), LabTable(), "Ш-17", "ООО Геострой");
+            report.CreateDocument();
+
+            Assert.Contains("0.050\n0.075\n0.100", All(report));
         }
 
         [Fact]

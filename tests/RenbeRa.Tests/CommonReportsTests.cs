@@ -177,6 +177,24 @@ namespace RenbeRa.Tests
         }
 
         [Fact]
+        public void PermitRegisterFooterSumsAllPages()
+        {
+            var permits = Permits();
+            for (var i = 0; i < 59; i++)
+            {
+                permits.ImportRow(permits.Rows[0]);
+                permits.ImportRow(permits.Rows[1]);
+            }
+            var report = new OrderReestrReport();
+            report.BindData("", permits, null, "", OggsReportStatisticTypes.OrderInfoStates);
+            report.CreateDocument();
+
+            Assert.True(report.Pages.Count > 1);
+            Assert.Equal(new[] { "180" }, Texts(report, "xrOrdersCount"));
+            Assert.Equal(new[] { "60" }, Texts(report, "xrSumCanceledCount"));
+        }
+
+        [Fact]
         public void PermitRegisterShowsTheFiltersOfTheWhereText()
         {
             var report = new OrderReestrReport();

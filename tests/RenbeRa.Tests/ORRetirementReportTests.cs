@@ -46,6 +46,11 @@ namespace RenbeRa.Tests
             // The "Учетный номер" column shows the inventory number.
             Assert.Contains("2\nДело 2\n2003\nУН-2\nН-2\n5 лет, ст. 12", text);
             Assert.Contains("Дело 3\n2001\nУН-3\nН-3\n5 лет, ст. 12\nИтого 3 ед. хр. за 2001, 2003 годы\n", text);
+
+            // Built again, as when previewed and then printed, it numbers and counts from one.
+            report.CreateDocument();
+            Assert.Equal(new[] { "1", "2", "3" }, report.Pages.SelectMany(p => p.Bricks).Where(b => b.Control.Name == "cRowNum").Select(b => b.Text));
+            Assert.Contains("Итого 3 ед. хр. за 2001, 2003 годы", Text(report));
         }
 
         [Fact]
