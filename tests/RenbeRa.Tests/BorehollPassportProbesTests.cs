@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using RenbeRa.Passports;
 using Xunit;
 using static RenbeRa.Tests.Printed;
@@ -73,7 +75,7 @@ namespace RenbeRa.Tests
         [Fact]
         public void AMissingLabTypeLeavesItsSectionEmptyAndStepsReadTheConfiguredSeparator()
         {
-            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             var report = new BorehollPassportProbes();
             report.BindData(BorehollPassportTests.Hole(), new Dictionary<Lab, DataTable> { { Lab.CompressiveTests, Steps(new object[] { 2.5f, 0.012f, 0.5f }) } });
             report.CreateDocument();

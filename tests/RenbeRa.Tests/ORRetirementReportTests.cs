@@ -49,7 +49,7 @@ namespace RenbeRa.Tests
 
             // Built again, as when previewed and then printed, it numbers and counts from one.
             report.CreateDocument();
-            Assert.Equal(new[] { "1", "2", "3" }, report.Pages.SelectMany(p => p.Bricks).Where(b => b.Control.Name == "cRowNum").Select(b => b.Text));
+            Assert.Equal(new[] { "1", "2", "3" }, Printed.Texts(report, "cRowNum"));
             Assert.Contains("Итого 3 ед. хр. за 2001, 2003 годы", Text(report));
         }
 
